@@ -125,10 +125,6 @@ namespace OutLookExpress
 
                 //查找控件（包括嵌套的控件）
                 Control[] Ctrls = Frm.Controls.Find(Stru.CtrlName, true);
-                if (Ctrls.Length == 0)
-                {
-                    continue;
-                }
                 System.Reflection.PropertyInfo Prop = Ctrls[0].GetType().GetProperty(Stru.PropName);
 
                 //复制属性值
