@@ -127,6 +127,73 @@ public class EmailTests : IDisposable
         Assert.Equal("", Ctrl<RichTextBox>("rtbBCC").Text);
     }
 
+    // 模态对话框弹出后交给 act 操作
+    private static void OnDialog(Action<Form> act)
+    {
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (Form dialog in Application.OpenForms)
+            {
+                if (dialog.Modal)
+                {
+                    timer.Dispose();
+                    act(dialog);
+                    return;
+                }
+            }
+        };
+        timer.Start();
+    }
+
+    // 按下对话框的确定或取消按钮
+    private static void Press(Form dialog, bool ok)
+    {
+        ((IButtonControl)(ok ? dialog.AcceptButton : dialog.CancelButton)).PerformClick();
+    }
+
+    [Fact]
+    public void SaveAs_StoresChosenPath_CancelStoresNothing()
+    {
+        Open();
+        string chosen = Path.Combine(Path.GetTempPath(), "周报.eml");
+        OnDialog(d =>
+        {
+            // 在文件名框（可输入的 ComboBox）中输入
+            foreach (Control c in d.Controls)
+            {
+                if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                {
+                    c.Text = chosen;
+                }
+            }
+            Press(d, true);
+        });
+        Item("tsmiSaveAs").PerformClick();
+        Assert.Equal(chosen, Val(2));
+
+        // 取消另存为信纸时不存储上一个对话框选的文件
+        OnDialog(d => Press(d, false));
+        Item("tsmiSaveAsLetter").PerformClick();
+        Assert.Equal("", Val(3));
+    }
+
+    [Fact]
+    public void Attach_OkShowsRow_CancelLeavesItHidden()
+    {
+        Open();
+        OnDialog(d => Press(d, false));
+        Ctrl<ToolStripButton>("tsbEnclosure").PerformClick();
+        Assert.False(Ctrl<ListView>("lvwEnclosure").Visible);
+        Assert.Equal("false", Val(6));
+
+        OnDialog(d => Press(d, true));
+        Item("tsmiEnclosure").PerformClick();
+        Assert.True(Ctrl<ListView>("lvwEnclosure").Visible && Ctrl<ToolStripLabel>("tslEnclosure").Visible);
+        Assert.Equal("true", Val(6));
+        Assert.Equal(Ctrl<ListView>("lvwEnclosure").Bottom + 6, Ctrl<RichTextBox>("rtbContent").Top);
+    }
+
     [Fact]
     public void OffLine_MenuAndToolbarStayInStep()
     {

@@ -262,10 +262,10 @@ namespace OutLookExpress
             sfdSaveAs.RestoreDirectory = true;
 
             //显示对话框
-            sfdSaveAs.ShowDialog();
+            DialogResult Rst = sfdSaveAs.ShowDialog();
 
-            // The dialog result is not checked; callers take an empty FileName as no file chosen.
-            return sfdSaveAs.FileName;
+            // Callers take an empty string as no file chosen; a cancelled dialog keeps the last FileName.
+            return Rst == DialogResult.OK ? sfdSaveAs.FileName : "";
         }
 
         /// <summary>
@@ -544,6 +544,9 @@ namespace OutLookExpress
                 //调整界面布局
                 CtrlFormLayout();
             }
+
+            //释放对话框
+            Dlg.Dispose();
         }
 
         /// <summary>
@@ -685,6 +688,9 @@ namespace OutLookExpress
                 //调整界面布局
                 CtrlFormLayout();
             }
+
+            //释放对话框
+            Dlg.Dispose();
         }
 
         /// <summary>
