@@ -808,11 +808,11 @@ namespace OutLookExpress
         private void lvwEnclosure_KeyDown(object sender, KeyEventArgs e)
         {
             //判断按下的键
-            if (e.KeyValue == 46 || e.KeyValue == 8)
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)
             {
                 //删除文件列表
                 tslEnclosure.Visible = false;
-                // Delete (46) or Backspace (8) hides the whole attachment row rather than one
+                // Delete or Backspace hides the whole attachment row rather than one
                 // item. The layout below hands its 30 pixels back to the body.
                 lvwEnclosure.Visible = false;
                 // Storing "false" rather than clearing the entry keeps key 6 readable by
