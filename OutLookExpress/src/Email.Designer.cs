@@ -145,8 +145,8 @@ namespace OutLookExpress
             this.tsmiLetterBlank = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiLetterLeaf = new System.Windows.Forms.ToolStripMenuItem();
             this.tss20 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsmiLetterOther = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiLetterNone = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
             this.tss19 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiSendPicTogether = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiTools = new System.Windows.Forms.ToolStripMenuItem();
@@ -1108,8 +1108,8 @@ namespace OutLookExpress
             this.tsmiLetterBlank,
             this.tsmiLetterLeaf,
             this.tss20,
-            this.tsmiLetterNone,
-            this.toolStripMenuItem13});
+            this.tsmiLetterOther,
+            this.tsmiLetterNone});
             this.tsmiUseLetter.Enabled = false;
             this.tsmiUseLetter.Name = "tsmiUseLetter";
             this.tsmiUseLetter.Size = new System.Drawing.Size(196, 22);
@@ -1162,17 +1162,17 @@ namespace OutLookExpress
             this.tss20.Name = "tss20";
             this.tss20.Size = new System.Drawing.Size(151, 6);
             // 
+            // tsmiLetterOther
+            // 
+            this.tsmiLetterOther.Name = "tsmiLetterOther";
+            this.tsmiLetterOther.Size = new System.Drawing.Size(154, 22);
+            this.tsmiLetterOther.Text = "其他信纸(&M)...";
+            // 
             // tsmiLetterNone
             // 
             this.tsmiLetterNone.Name = "tsmiLetterNone";
             this.tsmiLetterNone.Size = new System.Drawing.Size(154, 22);
-            this.tsmiLetterNone.Text = "其他信纸(&M)...";
-            // 
-            // toolStripMenuItem13
-            // 
-            this.toolStripMenuItem13.Name = "toolStripMenuItem13";
-            this.toolStripMenuItem13.Size = new System.Drawing.Size(154, 22);
-            this.toolStripMenuItem13.Text = "无信纸(&N)";
+            this.tsmiLetterNone.Text = "无信纸(&N)";
             // 
             // tss19
             // 
@@ -1916,8 +1916,8 @@ namespace OutLookExpress
         private System.Windows.Forms.ToolStripMenuItem tsmiLetterBlank;
         private System.Windows.Forms.ToolStripMenuItem tsmiLetterLeaf;
         private System.Windows.Forms.ToolStripSeparator tss20;
+        private System.Windows.Forms.ToolStripMenuItem tsmiLetterOther;
         private System.Windows.Forms.ToolStripMenuItem tsmiLetterNone;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem13;
         private System.Windows.Forms.ToolStripMenuItem tsmiMailStyle1;
         private System.Windows.Forms.ToolStripMenuItem tsmiMailStyle2;
         private System.Windows.Forms.ToolStripMenuItem tsmiMailStyle3;
